@@ -270,6 +270,6 @@ namespace TelveDex {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::componetemail componetemail;
+        protected global::TelveDex.componetemail componetemail;
     }
 }

@@ -19,7 +19,7 @@ namespace TelveDex {
         /// Auto-generated field.
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
-        protected global::componetemail componetemail;
+        protected global::TelveDex.componetemail componetemail;
         
         /// <summary>
         /// _footer control.

@@ -113,6 +113,10 @@ namespace TelveDex.sw_TBL_CONTACTO_ADICIONALES {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    public delegate void F_IngresaCamposAdicionalesCompletedEventHandler(object sender, F_IngresaCamposAdicionalesCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class F_IngresaCamposAdicionalesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
