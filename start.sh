@@ -1,5 +1,6 @@
 #!/usr/bin/env bash
-# Starts the site on http://127.0.0.1:8080 (nginx in front of fastcgi-mono-server4).
+# Starts the site on http://127.0.0.1:8080 and the stand-ins of stubs/ServiciosWeb on
+# http://127.0.0.1:8081 (nginx in front of fastcgi-mono-server4).
 # "./start.sh stop" ends what it started, by the process ids it recorded in .run/.
 set -e
 root=$(cd "$(dirname "$0")" && pwd)
@@ -41,11 +42,23 @@ http {
             fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
         }
     }
+    server {
+        listen 127.0.0.1:8081;
+        root $root/stubs/ServiciosWeb;
+        location / {
+            fastcgi_pass 127.0.0.1:9081;
+            include /etc/nginx/fastcgi_params;
+            fastcgi_param PATH_INFO "";
+            fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
+        }
+    }
 }
 CONF
 
 fastcgi-mono-server4 /applications=/:"$root/src/" /socket=tcp:127.0.0.1:9080 > "$run/site.log" 2>&1 &
 echo $! > "$run/site.pid"
+fastcgi-mono-server4 /applications=/:"$root/stubs/ServiciosWeb/" /socket=tcp:127.0.0.1:9081 > "$run/stubs.log" 2>&1 &
+echo $! > "$run/stubs.pid"
 nginx -c "$run/nginx.conf" -p "$run"
 
 for i in $(seq 1 120); do
