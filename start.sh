@@ -45,6 +45,10 @@ http {
     server {
         listen 127.0.0.1:8081;
         root $root/stubs/ServiciosWeb;
+        location /ApiHabitaciones/api/Inventario/F_Inventario/ {
+            default_type application/json;
+            try_files /inventario.json =404;
+        }
         location / {
             fastcgi_pass 127.0.0.1:9081;
             include /etc/nginx/fastcgi_params;
