@@ -81,12 +81,12 @@ namespace TelveDex
                 lis_Piso_Interior = (from p in lis_All.AsEnumerable()
                                      where ! p.O_SECC.Equals("PMQ")
                                      select p).ToList();
-                Session["dataInterior"] = lis_All;
+                Session["dataInterior"] = lis_Piso_Interior;
 
                 lis_Piso_Exterior = (from p in lis_All.AsEnumerable()
                                      where !p.O_SECC.Equals("ALBERC")
                                      select p).ToList();
-                Session["dataExterior"] = lis_All;
+                Session["dataExterior"] = lis_Piso_Exterior;
             }
             catch (Exception ex)
             {

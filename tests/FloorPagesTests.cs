@@ -44,5 +44,21 @@ namespace TelveDex.Tests
             Assert.Equal("3,12", Rooms(html, "pnlDetalleInterior"));
             Assert.Contains("id=\"btn_Interior_3\" class=\"nav-link active\"", html);
         }
+    
+        [Fact]
+        public void PerlaShowsFloorZeroThenTheChosenFloor()
+        {
+            var browser = new Browser();
+            var html = browser.Get("detalle_perla_01.aspx");
+
+            Assert.Equal("9,10", Rooms(html, "pnlDetalleInterior"));
+            Assert.Equal("2,10", Rooms(html, "pnlDetalleExterior"));
+            Assert.Contains("id=\"btn_Interior_0\" class=\"nav-link active\"", html);
+            Assert.Contains("id=\"btn_Exterior_0\" class=\"nav-link active\"", html);
+
+            html = browser.Post("detalle_perla_01.aspx", Click("btn_Exterior_2"));
+            Assert.Equal("20,21", Rooms(html, "pnlDetalleExterior"));
+            Assert.Contains("href=\"images/perla/pmq/nivel2b.jpg\"><img src=\"images/perla/pmq/nivel2b.jpg\"", html);
+        }
     }
 }

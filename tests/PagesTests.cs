@@ -19,5 +19,16 @@ namespace TelveDex.Tests
             var expected = Enumerable.Range(7, 14).SelectMany(h => new[] { h.ToString("00") + ":00", h.ToString("00") + ":30" }).ToList();
             Assert.Equal(expected, slots);
         }
+    
+        [Theory]
+        [InlineData("detalle_palacio1.aspx")]
+        [InlineData("detalle_perla.aspx")]
+        public void FormPagesShowFormAndFooter(string page)
+        {
+            var html = new Browser().Get(page);
+
+            Assert.Contains("name=\"componetemail$btnAceptar\"", html);
+            Assert.Contains("<footer", html);
+        }
     }
 }
