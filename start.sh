@@ -17,6 +17,7 @@ if [ "$1" = stop ]; then
     exit 0
 fi
 
+if [ -f "$run/site.pid" ]; then echo "Already started; ./start.sh stop first" >&2; exit 1; fi
 [ -f "$root/src/bin/TelveDex.dll" ] || dotnet build "$root/src/TelveDex.csproj"
 
 mkdir -p "$run"
