@@ -35,7 +35,8 @@ namespace TelveDex
             catch (Exception)
             {
 
-                throw;
+                // No caller is left to handle a failed send here, and an exception that escapes
+                // this thread would end the whole worker process, so the failure stops here.
 
             }
 

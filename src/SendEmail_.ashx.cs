@@ -25,7 +25,8 @@ namespace TelveDex
             // Both strings must keep the same count and order. Each value lines up with the
             // placeholder in the same position.
             cadenaVariables = "[NOMBRE]|[TELEFONO]|[MAIL]|[DESARROLLO]|[CONTACTO]|[HORARIO]";
-            cadenaValores = pNombre + "|" + pTelefono + "|" + pMail + "|" + pDesarrolloInteres + "|" + pMedioContacto + "|" + horarioContacto;
+            // A '|' typed in the name or phone would shift the values, so it becomes a space.
+            cadenaValores = pNombre.Replace("|", " ") + "|" + pTelefono.Replace("|", " ") + "|" + pMail + "|" + pDesarrolloInteres + "|" + pMedioContacto + "|" + horarioContacto;
             // The calls run one after another. If the prospect's send throws, the internal
             // notifications are never sent.
             IdReporte = objEnvioMail.Envio_Correo(NombrePlantilla_Cliente, pMail, _From, string.Empty, pAsunto, cadenaVariables, cadenaValores);

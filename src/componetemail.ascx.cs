@@ -27,7 +27,7 @@ namespace TelveDex
         private FuncionesGenerales10.Validaciones pb_FGValidacion = null;
         private TelveDex.swCorreoContacto.swCorreoContacto swConSit = null;       
         private TelveDex.sw_TBL_CONTACTO_ADICIONALES.sw_TBL_CONTACTO_ADICIONALES swDatAdicionales = null;
-        string DataBase = "SERVER=172.17.1.18;User ID=sa;PWD=<password>;Initial Catalog=DBDATPERSIT";
+        string DataBase = System.Configuration.ConfigurationManager.ConnectionStrings["DBDATPERSIT"].ConnectionString;
         string User = "USERWEB";
         protected void Page_Load(object sender, EventArgs e)
         {

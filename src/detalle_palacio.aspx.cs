@@ -150,6 +150,9 @@ namespace TelveDex
             }
             catch (Exception)
             {
+                // The full list may already be stored, so it is cleared for the next postback to
+                // fetch again.
+                Session["data"] = null;
             }
         }
         /// <summary>

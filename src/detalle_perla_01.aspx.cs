@@ -90,7 +90,9 @@ namespace TelveDex
             }
             catch (Exception ex)
             {
-
+                // The full list may already be stored, so it is cleared for the next postback to
+                // fetch again.
+                Session["data"] = null;
             }
         }
 

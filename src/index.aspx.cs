@@ -13,7 +13,7 @@ namespace TelveDex
         Validaciones pb_FGValidacion = null;
         sw_TBL_CONTACTO_ADICIONALES.sw_TBL_CONTACTO_ADICIONALES swDatAdicionales = null;
         TelveDex.swCorreoContacto.swCorreoContacto swConSit = null;
-        string DataBase = "SERVER=172.17.1.18;User ID=sa;PWD=<password>;Initial Catalog=DBDATPERSIT";
+        string DataBase = System.Configuration.ConfigurationManager.ConnectionStrings["DBDATPERSIT"].ConnectionString;
         string User = "USERWEB";
 
         /// <summary>

@@ -74,6 +74,27 @@ namespace TelveDex.Tests
             }
         }
 
+        [Fact]
+        public void AMailThatFailsLeavesTheSiteRunning()
+        {
+            var template = Path.Combine(SiteFixture.Root, "stubs", "ServiciosWeb", "Plantillas", "MiSuite-Contacto-Cliente.html");
+            File.Move(template, template + ".aparte");
+            try
+            {
+                var browser = new Browser();
+                browser.Get("index.aspx");
+                browser.Post("index.aspx", Form("ana@correo.example", true));
+                Assert.Equal(HttpStatusCode.Found, browser.Last.StatusCode);
+                Thread.Sleep(2000);
+            }
+            finally
+            {
+                File.Move(template + ".aparte", template);
+            }
+
+            Assert.Contains("componetemail", new Browser().Get("index.aspx"));
+        }
+
         [Theory]
         [InlineData("ana@correo.example", false, "Selecciona un Medio de contacto")]
         [InlineData("ana.correo.example", true, "El campo de E-mail no tiene un formato correcto")]
