@@ -48,10 +48,8 @@ namespace TelveDex
             int num = 7;
             while (true)
             {
-                int num2 = num;
-                int num3 = 20;
                 // The loop stops once the hour passes 20, so 20:30 is the last slot offered.
-                if (num2 > num3)
+                if (num > 20)
                 {
                     this.ddHorario.DataSource = table;
                     this.ddHorario.DataTextField = "Desc";
@@ -73,7 +71,7 @@ namespace TelveDex
             swConSit = new TelveDex.swCorreoContacto.swCorreoContacto();
             string iTBL_CONTACTO = string.Empty;
             string ldatosadicionales = string.Empty;
-            string ContenidoPost14;
+            string CamposAdicionales;
             // Starts with the separator and code that the additional-fields string expects. The
             // chosen channels are appended after it.
             string MediodeContacto = "¬39|";
@@ -96,13 +94,13 @@ namespace TelveDex
                 //  valores  
 
                 string nombrecontacto = txtName.Text;
-                string txtospost05 = txt_Telefono.Text;
+                string TelefonoContacto = txt_Telefono.Text;
                 string CorreoElectronicoContacto = txtMail.Text;
-                string ContenidoPost16 = ddSuitInteres.SelectedValue.ToString();
+                string DesarrolloInteres = ddSuitInteres.SelectedValue;
                 bool EssWhatsapp = flexCheck_whatsapp.Checked;
                 bool EssCall = flexCheck_call.Checked;
                 bool EssEnvelope = flexCheck_envelope.Checked;
-                string HorariodeContacto = ddHorario.SelectedValue.ToString();
+                string HorariodeContacto = ddHorario.SelectedValue;
 
                 //   VALIDACIONES  
 
@@ -113,20 +111,20 @@ namespace TelveDex
                 // at least one entry.
                 if (EssWhatsapp)
                 {
-                    MediodeContacto += MediodeContacto = "whatsapp";
-                    porweb += porweb = "Whatsapp";
+                    MediodeContacto += "whatsapp";
+                    porweb += "Whatsapp";
                 }
 
                 if (EssCall)
                 {
-                    MediodeContacto += MediodeContacto = " Telefono";
-                    porweb += porweb = " Telefono";
+                    MediodeContacto += " Telefono";
+                    porweb += " Telefono";
                 }
 
                 if (EssEnvelope)
                 {
-                    MediodeContacto += MediodeContacto = " e-mail";
-                    porweb += porweb = " e-mail";
+                    MediodeContacto += " e-mail";
+                    porweb += " e-mail";
                 }
 
                 // The e-mail is checked before any service call, so a bad address stores nothing.
@@ -137,15 +135,15 @@ namespace TelveDex
                 // The returned contact id is the key for the additional fields stored next.
                 iTBL_CONTACTO = this.swConSit.F_SET_INSERT_TBL_CONTACTO01(
                     ContPost11, ContPost13, nombrecontacto.ToUpper(), string.Empty, string.Empty, CorreoElectronicoContacto,
-                    ContPost20, "USERWEB", string.Empty, "0", "0", "0", txtospost05, string.Empty, string.Empty, string.Empty);
+                    ContPost20, "USERWEB", string.Empty, "0", "0", "0", TelefonoContacto, string.Empty, string.Empty, string.Empty);
 
                 //Campos Adicionales  
 
-                ContenidoPost14 = "38|" + ContenidoPost16 + "¬29|" + HorariodeContacto + MediodeContacto;
+                CamposAdicionales = "38|" + DesarrolloInteres + "¬29|" + HorariodeContacto + MediodeContacto;
 
                 // A second, separate call. If it fails, the contact row from the first call stays
                 // stored.
-                resDatosAdicionales = swDatAdicionales.F_IngresaCamposAdicionales(iTBL_CONTACTO, ContenidoPost14, User, DataBase);
+                resDatosAdicionales = swDatAdicionales.F_IngresaCamposAdicionales(iTBL_CONTACTO, CamposAdicionales, User, DataBase);
 
                 // The reply begins with a status code before the first '|'. Only 1 sends the mail
                 // and redirects. Any other number leaves the form as it is, with no message. A
@@ -157,8 +155,8 @@ namespace TelveDex
                 {
                     dmNombre = nombrecontacto,
                     dmMail = CorreoElectronicoContacto,
-                    dmTelefono = txtospost05,
-                    pDesarrolloInteres = ContenidoPost16,
+                    dmTelefono = TelefonoContacto,
+                    pDesarrolloInteres = DesarrolloInteres,
                     pMedioContacto = porweb,
                     horarioContacto = ddHorario.Text
 
