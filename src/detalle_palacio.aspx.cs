@@ -169,10 +169,10 @@ namespace TelveDex
             //descompresion automatica de la respuesta
             requestObject.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
             //solicitud de respuesta de la solitud
-            var streamObject = (HttpWebResponse)requestObject.GetResponse();
+            var responseObject = (HttpWebResponse)requestObject.GetResponse();
 
             //obtener los datos de la respuesta
-            using (Stream stream = streamObject.GetResponseStream())
+            using (Stream stream = responseObject.GetResponseStream())
             {
                 using (StreamReader sr = new StreamReader(stream))
                 {

@@ -305,8 +305,6 @@ namespace TelveDex
         /// </summary>
         private void LoadDetalleExterior(int piso)
         {
-            int room = 0;
-
             pnlDetalleExterior.Controls.Clear();
             try
             {
